@@ -1,0 +1,16 @@
+using UnityEngine;
+using System;
+
+/// <summary>
+/// Default type lookup; a loaded module can subclass this and override GetClassType.
+/// </summary>
+public class ClassTypeBase
+{
+
+    public virtual Type GetClassType(string className)
+    {
+        // Type.GetType returns null when the name is not found in the calling or core assembly.
+        Type myType = Type.GetType(className);
+        return myType;
+    }
+}
