@@ -10,7 +10,6 @@ public class ClassTypeBase
     public virtual Type GetClassType(string className)
     {
         // Type.GetType returns null when the name is not found in the calling or core assembly.
-        Type myType = Type.GetType(className);
-        return myType;
+        return Type.GetType(className);
     }
 }
