@@ -39,7 +39,7 @@ public class SceneBaseDll :MonoBehaviour {
             Debug.Log("type = " + (type==null));
             if (type != null)
             {
-                base.gameObject.AddComponent(type);
+                gameObject.AddComponent(type);
             }
         }
     }
@@ -56,7 +56,7 @@ public class SceneBaseDll :MonoBehaviour {
             Type type = DllUtils.GetClassType(className);
             if (type != null)
             {
-                base.gameObject.AddComponent(type);
+                gameObject.AddComponent(type);
             }
             else
             {
